@@ -1,0 +1,6 @@
+namespace GameProtocol
+{
+    public class HdpProtocol
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+
+namespace GameProtocol.model.fight
+{
+    [Serializable]
+    public class ShowVoteModel
+    {
+        public List<int> TargetsIndex = new List<int>();
+
+        public int Index = 0;
+
+    }
+}
